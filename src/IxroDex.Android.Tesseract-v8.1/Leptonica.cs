@@ -72,6 +72,11 @@ public partial class Edge : global::Java.Lang.Object {
 		System.GC.KeepAlive (pixs);
 		return __ret;
 	}
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.googlecode.leptonica.android']/interface[@name='Edge.EdgeOrientationFlag']"
+	[global::Android.Runtime.RegisterAttribute ("com/googlecode/leptonica/android/Edge$EdgeOrientationFlag", "", "Com.Googlecode.Leptonica.Android.Edge/IEdgeOrientationFlagInvoker")]
+	public partial interface IEdgeOrientationFlag : global::Java.Lang.Annotation.IAnnotation {
+	}
+
 	[global::Android.Runtime.RegisterAttribute ("com/googlecode/leptonica/android/Edge$EdgeOrientationFlag", DoNotGenerateAcw=true)]
 	internal class IEdgeOrientationFlagInvoker : global::Java.Lang.Object, global::Com.Googlecode.Leptonica.Android.Edge.IEdgeOrientationFlag {
 		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/googlecode/leptonica/android/Edge$EdgeOrientationFlag", typeof (global::Com.Googlecode.Leptonica.Android.Edge.IEdgeOrientationFlagInvoker));

@@ -1451,6 +1451,10 @@ namespace Com.Googlecode.Tesseract.Android {
 		}
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/googlecode/tesseract/android/TessBaseAPI", typeof (global::Com.Googlecode.Tesseract.Android.TessBaseAPI));
 
+		[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$OcrEngineMode", "", "Com.Googlecode.Tesseract.Android.TessBaseAPI/IOcrEngineModeInvoker")]
+		public partial interface IOcrEngineMode : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$OcrEngineMode", DoNotGenerateAcw=true)]
 		internal class IOcrEngineModeInvoker : global::Java.Lang.Object, global::Com.Googlecode.Tesseract.Android.TessBaseAPI.IOcrEngineMode, global::Java.Lang.Annotation.IAnnotation {
 
@@ -1662,6 +1666,10 @@ namespace Com.Googlecode.Tesseract.Android {
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/googlecode/tesseract/android/TessBaseAPI$PageIteratorLevel", typeof (global::Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel));
+
+			[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$PageIteratorLevel$Level", "", "Com.Googlecode.Tesseract.Android.TessBaseAPI/PageIteratorLevel/ILevelInvoker")]
+			public partial interface ILevel : global::Java.Lang.Annotation.IAnnotation {
+			}
 
 			[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$PageIteratorLevel$Level", DoNotGenerateAcw=true)]
 			internal class ILevelInvoker : global::Java.Lang.Object, global::Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel.ILevel, global::Java.Lang.Annotation.IAnnotation {
@@ -1895,6 +1903,10 @@ namespace Com.Googlecode.Tesseract.Android {
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/googlecode/tesseract/android/TessBaseAPI$PageSegMode", typeof (global::Com.Googlecode.Tesseract.Android.TessBaseAPI.PageSegMode));
+
+			[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$PageSegMode$Mode", "", "Com.Googlecode.Tesseract.Android.TessBaseAPI/PageSegMode/IModeInvoker")]
+			public partial interface IMode : global::Java.Lang.Annotation.IAnnotation {
+			}
 
 			[global::Android.Runtime.Register ("com/googlecode/tesseract/android/TessBaseAPI$PageSegMode$Mode", DoNotGenerateAcw=true)]
 			internal class IModeInvoker : global::Java.Lang.Object, global::Com.Googlecode.Tesseract.Android.TessBaseAPI.PageSegMode.IMode, global::Java.Lang.Annotation.IAnnotation {
