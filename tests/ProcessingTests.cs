@@ -12,7 +12,7 @@ namespace IxroDex.Android.Tesseract.Tests
 		static void AssertSize (Pix expected, Pix actual) => Assert.Equal ((expected.Width, expected.Height), (actual.Width, actual.Height));
 
 		// Where the page is clearly ink the binary image is set (black when written as bytes), where it is clearly paper it is not.
-		static void AssertInkSet (byte[] page, Pix binary)
+		internal static void AssertInkSet (byte[] page, Pix binary)
 		{
 			Assert.Equal (1, binary.Depth);
 			var bytes = WriteFile.WriteBytes8 (binary);
