@@ -100,7 +100,9 @@ namespace Java.Interop
 
 		public void FinishCreateInstance (string signature, IJavaObject self, JniArgumentValue* args) { }
 
-		static object Call (string id, IJavaObject self, JniArgumentValue* args) => JavaVM.Invoke (JavaVM.Deref (self.Handle), null, id, args);
+		// A subclass's call goes to this class's own Java method, as a base call does; the peer type's own is virtual.
+		object Call (string id, IJavaObject self, JniArgumentValue* args) =>
+			JavaVM.Invoke (JavaVM.Deref (self.Handle), self.GetType () == members.ManagedPeerType ? null : members.JavaType, id, args);
 
 		public void InvokeVirtualVoidMethod (string id, IJavaObject self, JniArgumentValue* args) => Call (id, self, args);
 		public bool InvokeVirtualBooleanMethod (string id, IJavaObject self, JniArgumentValue* args) => (bool) Call (id, self, args);
@@ -263,16 +265,17 @@ namespace Java.Interop
 			return types;
 		}
 
+		// With no type the call is virtual, on the target's own class; else on that type's member.
 		internal static object Invoke (object target, Type type, string id, JniArgumentValue* args)
 		{
 			var types = ParameterTypes (id);
 			var values = new object [types.Count];
 			for (int i = 0; i < values.Length; i++)
 				values [i] = args [i].ToObject (types [i]);
-			if (target != null)
+			if (type == null)
 				return Call (target, id, values);
 			var member = Find (type, id) ?? throw new MissingMethodException ("no Java method " + id + " on " + type);
-			return Unwrap (() => member is ConstructorInfo ctor ? ctor.Invoke (values) : ((MethodInfo) member).Invoke (null, values));
+			return Unwrap (() => member is ConstructorInfo ctor ? ctor.Invoke (values) : ((MethodInfo) member).Invoke (target, values));
 		}
 
 		static object Unwrap (Func<object> call)
