@@ -100,8 +100,12 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr klass, string name, string signature)
 		{
 			lock (methodIds) {
-				methodIds.Add (name + "." + signature);
-				return (IntPtr) methodIds.Count;
+				int index = methodIds.IndexOf (name + "." + signature);
+				if (index < 0) {
+					methodIds.Add (name + "." + signature);
+					index = methodIds.Count - 1;
+				}
+				return (IntPtr) (index + 1);
 			}
 		}
 
