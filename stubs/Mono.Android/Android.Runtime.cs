@@ -172,11 +172,15 @@ namespace Java.Interop
 		public static string LookupTypeMapping (string[] mappings, string javaType) =>
 			mappings.FirstOrDefault (m => m.StartsWith (javaType + ":", StringComparison.Ordinal))?.Substring (javaType.Length + 1);
 
-		internal static IEnumerable<Assembly> ClassPath ()
+		static readonly Lazy<List<Assembly>> classPath = new Lazy<List<Assembly>> (LoadClassPath);
+
+		internal static IEnumerable<Assembly> ClassPath () => classPath.Value;
+
+		static List<Assembly> LoadClassPath ()
 		{
 			var own = typeof (TypeManager).Assembly;
-			var names = Directory.GetFiles (AppContext.BaseDirectory, "*.dll").Select (Path.GetFileNameWithoutExtension);
-			foreach (var name in names) {
+			var found = new List<Assembly> ();
+			foreach (var name in Directory.GetFiles (AppContext.BaseDirectory, "*.dll").Select (Path.GetFileNameWithoutExtension)) {
 				Assembly asm;
 				try {
 					asm = name == own.GetName ().Name ? own : Assembly.Load (name);
@@ -184,8 +188,9 @@ namespace Java.Interop
 					continue;
 				}
 				if (asm == own || asm.GetReferencedAssemblies ().Any (r => r.Name == own.GetName ().Name))
-					yield return asm;
+					found.Add (asm);
 			}
+			return found;
 		}
 
 		internal static Type GetJavaToManagedType (string javaName)

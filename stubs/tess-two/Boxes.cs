@@ -38,9 +38,8 @@ namespace TessTwo.Leptonica
 		[Jni ("getGeometry.([I)Z")]
 		public bool getGeometry (int[] geometry)
 		{
-			if (geometry.Length < 4)
-				throw new ArgumentException ("geometry needs 4 elements");
-			return Lept.boxGetGeometry (Native, out geometry [0], out geometry [1], out geometry [2], out geometry [3]) == 0;
+			var g = FourInts (geometry);
+			return Lept.boxGetGeometry (Native, out g [0], out g [1], out g [2], out g [3]) == 0;
 		}
 
 		[Jni ("getRect.()Landroid/graphics/Rect;")]
@@ -48,6 +47,8 @@ namespace TessTwo.Leptonica
 
 		[Jni ("recycle.()V")]
 		public void recycle () => Lept.boxDestroy (ref native);
+
+		internal static int[] FourInts (int[] geometry) => geometry.Length >= 4 ? geometry : throw new ArgumentException ("x, y, width and height need 4 elements");
 
 		internal static Rect ToRect (int[] g) => new Rect (g [0], g [1], g [0] + g [2], g [1] + g [3]);
 	}
@@ -73,9 +74,8 @@ namespace TessTwo.Leptonica
 		[Jni ("getGeometry.(I[I)Z")]
 		public bool getGeometry (int index, int[] geometry)
 		{
-			if (geometry.Length < 4)
-				throw new ArgumentException ("geometry needs 4 elements");
-			return Lept.boxaGetBoxGeometry (native, index, out geometry [0], out geometry [1], out geometry [2], out geometry [3]) == 0;
+			var g = Box.FourInts (geometry);
+			return Lept.boxaGetBoxGeometry (native, index, out g [0], out g [1], out g [2], out g [3]) == 0;
 		}
 
 		[Jni ("getRect.(I)Landroid/graphics/Rect;")]
@@ -151,9 +151,8 @@ namespace TessTwo.Leptonica
 		[Jni ("getBoxGeometry.(I[I)Z")]
 		public bool getBoxGeometry (int index, int[] dimensions)
 		{
-			if (dimensions.Length < 4)
-				throw new ArgumentException ("dimensions needs 4 elements");
-			return Lept.pixaGetBoxGeometry (native, index, out dimensions [0], out dimensions [1], out dimensions [2], out dimensions [3]) == 0;
+			var g = Box.FourInts (dimensions);
+			return Lept.pixaGetBoxGeometry (native, index, out g [0], out g [1], out g [2], out g [3]) == 0;
 		}
 
 		[Jni ("getBoxRect.(I)Landroid/graphics/Rect;")]

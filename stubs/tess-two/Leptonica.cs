@@ -2,7 +2,6 @@
 // Java class the binding names, with the methods its Register attributes name, doing the work
 // through Debian's Leptonica (liblept.so.5).
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
 using Java.Interop;
 using JavaSide;
