@@ -41,7 +41,7 @@ namespace IxroDex.Android.Tesseract.Tests
 			api.Clear ();
 			api.SetImage (pix);
 			Assert.Equal (PageText, api.UTF8Text);
-			api.SetImage (WriteFile.WriteBytes8 (pix), 640, 200, 1, 640);
+			api.SetImage (WriteFile.WriteBytes8 (pix), 640, 200, 8, 640);
 			Assert.Equal (PageText, api.UTF8Text);
 			api.End ();
 

@@ -15,7 +15,13 @@ if (!api.Init (dataPath, language)) {
 	Console.Error.WriteLine ($"cannot load '{language}' from {System.IO.Path.Combine (dataPath, "tessdata")}");
 	return 1;
 }
-api.SetImage (new Java.IO.File (args [0]));
+try {
+	api.SetImage (new Java.IO.File (args [0]));
+} catch (Exception e) {
+	Console.Error.WriteLine ($"cannot read the image: {e.Message}");
+	api.End ();
+	return 1;
+}
 Console.WriteLine (api.UTF8Text);
 Console.WriteLine ($"mean confidence: {api.MeanConfidence ()}");
 api.End ();

@@ -181,7 +181,8 @@ namespace TessTwo.Tesseract
 		public void setImage (byte[] imagedata, int width, int height, int bpp, int bpl)
 		{
 			Log ("setImage " + width + "x" + height);
-			Tess.TessBaseAPISetImage (native, imagedata, width, height, bpp, bpl);
+			// bpp counts bits (1, 8, 24 or 32); Tesseract takes bytes per pixel, 0 for binary.
+			Tess.TessBaseAPISetImage (native, imagedata, width, height, bpp / 8, bpl);
 			SetImageSize (width, height);
 		}
 
