@@ -1,13 +1,6 @@
 using Android.Runtime;
 using System;
-using System.Runtime.CompilerServices;
-using Com.Googlecode.Leptonica.Android;
-using Android.Graphics;
 using Java.Interop;
-using Java.Lang;
-using Java.Nio;
-using Java.Util;
-using Java.IO;
 
 namespace Com.Googlecode.Leptonica.Android {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.googlecode.leptonica.android']/class[@name='Boxa']"

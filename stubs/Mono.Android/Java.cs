@@ -154,15 +154,6 @@ namespace Java.IO
 	}
 }
 
-namespace Java.Nio
-{
-	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
-	public abstract class Buffer : Java.Lang.Object
-	{
-		protected Buffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-}
-
 namespace JavaSide
 {
 	[JavaClass ("java/lang/Object")]
