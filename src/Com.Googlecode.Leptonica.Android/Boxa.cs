@@ -135,11 +135,11 @@ namespace Com.Googlecode.Leptonica.Android {
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-			__w [0] = new JniArgumentValue (nativeBoxa);
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __w);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __w);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (nativeBoxa);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
 		public virtual unsafe int Count {

@@ -66,8 +66,8 @@ namespace Com.Googlecode.Tesseract.Android
 			if (Handle != IntPtr.Zero)
 				return;
 			const string __id = "()V";
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
