@@ -70,7 +70,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='PageIterator']/method[@name='getBoundingBox' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getBoundingBox", "(I)[I", "GetGetBoundingBox_IHandler")]
-		public virtual unsafe int[] GetBoundingBox ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe int[] GetBoundingBox ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "getBoundingBox.(I)[I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -96,7 +96,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='PageIterator']/method[@name='getBoundingRect' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getBoundingRect", "(I)Landroid/graphics/Rect;", "GetGetBoundingRect_IHandler")]
-		public virtual unsafe global::Android.Graphics.Rect GetBoundingRect ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe global::Android.Graphics.Rect GetBoundingRect ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "getBoundingRect.(I)Landroid/graphics/Rect;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -122,7 +122,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='PageIterator']/method[@name='next' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("next", "(I)Z", "GetNext_IHandler")]
-		public virtual unsafe bool Next ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe bool Next ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "next.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];

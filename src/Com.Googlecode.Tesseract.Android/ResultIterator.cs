@@ -71,7 +71,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='ResultIterator']/method[@name='confidence' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("confidence", "(I)F", "GetConfidence_IHandler")]
-		public virtual unsafe float Confidence ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe float Confidence ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "confidence.(I)F";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -122,7 +122,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='ResultIterator']/method[@name='getUTF8Text' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getUTF8Text", "(I)Ljava/lang/String;", "GetGetUTF8Text_IHandler")]
-		public virtual unsafe string GetUTF8Text ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe string GetUTF8Text ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "getUTF8Text.(I)Ljava/lang/String;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -148,7 +148,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='ResultIterator']/method[@name='isAtBeginningOf' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("isAtBeginningOf", "(I)Z", "GetIsAtBeginningOf_IHandler")]
-		public virtual unsafe bool IsAtBeginningOf ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level)
+		public virtual unsafe bool IsAtBeginningOf ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level)
 		{
 			const string __id = "isAtBeginningOf.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -175,7 +175,7 @@ namespace Com.Googlecode.Tesseract.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.googlecode.tesseract.android']/class[@name='ResultIterator']/method[@name='isAtFinalElement' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("isAtFinalElement", "(II)Z", "GetIsAtFinalElement_IIHandler")]
-		public virtual unsafe bool IsAtFinalElement ([global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int level, [global::Android.Runtime.IntDefAttribute (Type = "", Fields = new string[]{"", "", "", "", ""})] int element)
+		public virtual unsafe bool IsAtFinalElement ([global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int level, [global::Android.Runtime.IntDefAttribute (Type = "Com.Googlecode.Tesseract.Android.TessBaseAPI.PageIteratorLevel", Fields = new string[]{"RilBlock", "RilPara", "RilTextline", "RilWord", "RilSymbol"})] int element)
 		{
 			const string __id = "isAtFinalElement.(II)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
